@@ -114,19 +114,32 @@ namespace ALROLIA
 
                 // Only matches when the subscript begins with 'M'; otherwise nothing is selected
                 // and the offset applies to the current selection.
-                texbox.Find("ZZZM");
+                SelectFound(texbox, "ZZZM");
                 texbox.SelectionCharOffset = cLabelCharOffset;
 
                 // Selects marker plus subscript, so the end part keeps the regular font.
-                texbox.Find("ZZZ" + underscript);
+                SelectFound(texbox, "ZZZ" + underscript);
                 texbox.SelectionFont = fontUnderscript;
                 texbox.SelectionCharOffset = cLabelCharOffset;
 
-                texbox.Find("ZZZ");
+                SelectFound(texbox, "ZZZ");
                 // Deleting the marker must come last, after both Find calls that rely on it.
                 texbox.SelectedText = "";
                 texbox.ScrollToCaret();
                 texbox.ScrollBars = RichTextBoxScrollBars.None;
+            }
+        }
+        /// <summary>
+        /// Selects what Find finds, as Windows Forms on .NET does and Mono does not; where nothing
+        /// is found, the selection stays as it was.
+        /// </summary>
+        private static void SelectFound(RichTextBox texbox, string sText)
+        {
+            int iPos = texbox.Find(sText);
+
+            if (iPos >= 0)
+            {
+                texbox.Select(iPos, sText.Length);
             }
         }
     }
