@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Localization;
 
 internal sealed class Launcher
@@ -13,6 +14,7 @@ internal sealed class Launcher
 	private static void Main()
 	{
 		LanguageHelper.LoadTranslations();
+		Application.Run(new NORTEREX.DlgBeltWeight());
 	}
 
 	/// <summary>
