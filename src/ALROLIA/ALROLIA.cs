@@ -127,6 +127,9 @@ namespace ALROLIA
                 texbox.SelectedText = "";
                 texbox.ScrollToCaret();
                 texbox.ScrollBars = RichTextBoxScrollBars.None;
+
+                // fontUnderscript stays: Mono's RichTextBox draws with the Font it was given.
+                fontRegular.Dispose();
             }
         }
         /// <summary>

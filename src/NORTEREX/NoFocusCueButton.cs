@@ -13,12 +13,11 @@ namespace NORTEREX
         }
 
         /// <summary>
-        /// Returning true draws focus cues on this button whenever it has focus, whatever the
-        /// form's keyboard-cue state.
+        /// Returning false draws no focus cues on this button, even while it has focus.
         /// </summary>
         protected override bool ShowFocusCues
         {
-            get { return true; }
+            get { return false; }
         }
 
         protected override void Dispose(bool disposing)
