@@ -31,12 +31,12 @@ namespace ALROLIA
         public const int cLabelCharOffset = -1;
 
         /// <summary>
-        /// KeyPress filter for decimal fields: digits, backspace (8) and at most one comma pass;
+        /// KeyPress filter for decimal fields: digits, backspace and at most one comma pass;
         /// every other key is swallowed by setting Handled.
         /// </summary>
         public static void ValidateDoubleValue(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != 8)
+            if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (char)Keys.Back)
             {
                 if (e.KeyChar != ',')
                 {
@@ -62,7 +62,7 @@ namespace ALROLIA
         /// </summary>
         public static void ValidateIntegerValue(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != 8)
+            if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
